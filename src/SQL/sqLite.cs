@@ -1,0 +1,88 @@
+using System;
+using System.Data.SQLite;
+using System.Data;
+
+namespace ImplantEASY.SQL
+{
+	/// <summary>
+	/// Description of sqLite.
+	/// </summary>
+	public class sqLite
+	{
+        SQLiteConnection sql_con;
+        SQLiteCommand sql_cmd;
+        SQLiteDataAdapter DB ;
+        DataSet DS = new DataSet();
+		
+		/// <summary>
+		/// funkció amely felhasználja a sqlite-os csatlakozást
+		/// </summary>
+        public void SetConnection()
+        {
+            // A new connection is built on every call, and data.db is resolved against the working
+            // directory.
+            sql_con = new SQLiteConnection("Data Source=data.db;Version=3;New=False;Compress=True;");
+        }
+        
+        /// <summary>
+        /// funkcio amely végig fut az eljárásnak megfelelően rajta 
+        /// </summary>
+        /// <param name="txtQuery"></param>
+        void ExecuteQuery(string txtQuery)
+        {
+            SetConnection();
+            sql_con.Open();
+            sql_cmd = sql_con.CreateCommand();
+            sql_cmd.CommandText = txtQuery;
+            sql_cmd.ExecuteNonQuery();
+            sql_con.Close();
+        }
+		
+		/// <summary>
+		/// Végig megy datasetben alap file-nak be van pakolva a data.db ..
+		/// </summary>
+        /// <param name="selectUtasitas"></param>
+		/// <param name="a"></param>
+        public void lekerdezesDS(string selectUtasitas ,DataSet a)
+        {
+            SetConnection();
+            sql_con.Open();
+            sql_cmd = sql_con.CreateCommand();
+            DB = new SQLiteDataAdapter(selectUtasitas, sql_con);
+            // Reset clears the caller's tables and schema, so the set holds only this query's
+            // result.
+            a.Reset();
+            DB.Fill(a);
+            sql_con.Close();
+        }
+		
+        public int lekerdezes(string selectUtasitas)
+        {
+            DataTable dt = new DataTable();
+            SetConnection();
+            sql_con.Open();
+            sql_cmd = sql_con.CreateCommand();
+            DB = new SQLiteDataAdapter(selectUtasitas, sql_con);
+            DS.Reset();
+            DB.Fill(DS);
+            dt = DS.Tables[0];
+            sql_con.Close();
+
+            
+
+            // Returns the first column of the first row as an int. An empty result or a NULL in
+            // that cell throws.
+            return int.Parse(DS.Tables[0].Rows[0].ItemArray[0].ToString());
+        }
+		
+		/// <summary>
+		/// Hozzáad egy sort a sqlitexs data.db bazishoz
+		/// </summary>
+		/// <param name="insertUtasitas"></param>
+        public void Add(string insertUtasitas )
+        {
+            // The text runs unchanged through ExecuteNonQuery.
+            ExecuteQuery(insertUtasitas);
+        }
+	}
+}
