@@ -28,12 +28,14 @@ namespace ImplantEASY.SQL
         /// funkcio amely végig fut az eljárásnak megfelelően rajta 
         /// </summary>
         /// <param name="txtQuery"></param>
-        void ExecuteQuery(string txtQuery)
+        /// <param name="parameterek"></param>
+        void ExecuteQuery(string txtQuery, params SQLiteParameter[] parameterek)
         {
             SetConnection();
             sql_con.Open();
             sql_cmd = sql_con.CreateCommand();
             sql_cmd.CommandText = txtQuery;
+            sql_cmd.Parameters.AddRange(parameterek);
             sql_cmd.ExecuteNonQuery();
             sql_con.Close();
         }
@@ -79,10 +81,11 @@ namespace ImplantEASY.SQL
 		/// Hozzáad egy sort a sqlitexs data.db bazishoz
 		/// </summary>
 		/// <param name="insertUtasitas"></param>
-        public void Add(string insertUtasitas )
+		/// <param name="parameterek"></param>
+        public void Add(string insertUtasitas, params SQLiteParameter[] parameterek)
         {
-            // The text runs unchanged through ExecuteNonQuery.
-            ExecuteQuery(insertUtasitas);
+            // The text runs unchanged through ExecuteNonQuery, with the given parameters.
+            ExecuteQuery(insertUtasitas, parameterek);
         }
 	}
 }
