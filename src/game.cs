@@ -146,16 +146,16 @@ namespace ImplantEASY
             MouseState state = Mouse.GetState();
             if(state.IsButtonDown(MouseButton.Middle))
             {
-                // Deltas are ints, so the division truncates: a 3-pixel move turns 1 degree and a
-                // 1-pixel move turns none.
-                theta += (e.XDelta)/2;
-                deta += (e.YDelta)/(-2);
+                // Deltas are ints, so the division is done in floating point: every pixel turns
+                // half a degree.
+                theta += (e.XDelta)/2.0;
+                deta += (e.YDelta)/(-2.0);
             }
             if (state.IsButtonDown(MouseButton.Left))
             {
-                x += (e.XDelta) / 5;
+                x += (e.XDelta) / 5f;
                 // Negated because screen Y grows downward.
-                y += (0 - (e.YDelta)) / 5;
+                y += (0 - (e.YDelta)) / 5f;
             }
 
         }
@@ -195,7 +195,7 @@ namespace ImplantEASY
 			
 			// The path is relative to the working directory. This open is outside the try, so a
 			// missing file throws out of the constructor.
-			FileStream fileBeolvasTest = new FileStream("data\\fogak\\"+fileneveOpen, FileMode.Open);
+			FileStream fileBeolvasTest = new FileStream("data/fogak/"+fileneveOpen, FileMode.Open);
             byte[] array={0xD0,0xF2 ,0xBC ,0x3E};
             byte[] array1 = { 0xD0, 0xF2, 0xBC, 0x3e };
 			int arrayVissza;

@@ -57,7 +57,7 @@ namespace ImplantEASY.Tools
 		public void tesztFileNevek()
 		{
 			// The path is relative, so it resolves against the process working directory.
-			DirectoryInfo d = new DirectoryInfo("tesztfilek\\\\");
+			DirectoryInfo d = new DirectoryInfo("tesztfilek/");
 			FileInfo[] files = d.GetFiles("*.stl");
 			filenevek.Clear();
 			tesztFogak.Clear();
@@ -109,13 +109,13 @@ namespace ImplantEASY.Tools
 
 			public long getTesztMeret()
 			{
-				meret = new FileInfo("tesztfilek\\" + neve).Length;
+				meret = new FileInfo("tesztfilek/" + neve).Length;
 				return meret;
 			}
 
 			public long getMeret()
 			{
-				meret = new FileInfo("data\\fogak\\" + neve).Length;
+				meret = new FileInfo("data/fogak/" + neve).Length;
 				return meret;
 			}
 		}

@@ -236,7 +236,7 @@ namespace ImplantEASY.Tools
 
         public void betoltBetegadatok()
         {
-            if (this.nem)
+            if (this.nem || this.dataGridViewBetegLista.CurrentCell == null)
                 return;
 
             try
@@ -487,7 +487,7 @@ namespace ImplantEASY.Tools
         {
             this.sql.Add("update fogak set torolve = 0 where fogazon = " + this.dataGridViewFogak.Rows[this.dataGridViewFogak.CurrentCell.RowIndex].Cells[1].Value.ToString());
            
-            File.Delete("data\\fogak\\" + this.dataGridViewFogak.Rows[this.dataGridViewFogak.CurrentCell.RowIndex].Cells[3].Value.ToString());
+            File.Delete("data/fogak/" + this.dataGridViewFogak.Rows[this.dataGridViewFogak.CurrentCell.RowIndex].Cells[3].Value.ToString());
            
             this.betoltFogak();
         }
