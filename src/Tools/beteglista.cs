@@ -190,11 +190,13 @@ namespace ImplantEASY.Tools
         private void TextBoxTajKeresTextChanged(object sender, EventArgs e)
         {
             this.betoltBetegLista();
+            this.betoltBetegadatok();
         }
 
         private void TextBoxNevKeresTextChanged(object sender, EventArgs e)
         {
             this.betoltBetegLista();
+            this.betoltBetegadatok();
         }
 
         private void BeteglistaLoad(object sender, EventArgs e)
