@@ -152,6 +152,8 @@ namespace ImplantEASY.Tools
 
                 this.nem = false;
 
+                this.betoltBetegadatok();
+
                 this.szinezSorok(this.dataGridViewBetegLista);
 
                 if (this.dataGridViewBetegLista.Rows.Count <= 0)
@@ -190,13 +192,11 @@ namespace ImplantEASY.Tools
         private void TextBoxTajKeresTextChanged(object sender, EventArgs e)
         {
             this.betoltBetegLista();
-            this.betoltBetegadatok();
         }
 
         private void TextBoxNevKeresTextChanged(object sender, EventArgs e)
         {
             this.betoltBetegLista();
-            this.betoltBetegadatok();
         }
 
         private void BeteglistaLoad(object sender, EventArgs e)

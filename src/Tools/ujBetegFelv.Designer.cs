@@ -341,7 +341,6 @@ namespace ImplantEASY.Tools
 			Dispose();
 			ezt.betoltBetegLista();
 			ezt.Show();
-			ezt.betegazon=a.ToString();
 		}
 		
 		private static string sqlSzoveg(object ertek)

@@ -45,6 +45,7 @@ namespace ImplantEASY.Tests
 				Vezerlo<TextBox>(foablak, "textBoxUjNev").Text = "Tóth Cecília";
 				Vezerlo<TextBox>(foablak, "textBoxUjTaj").Text = "555666";
 				Kattint(foablak, "buttonUjBetegMentes");
+				Kattint(foablak, "buttonBetegadatokMódosítása");
 
 				Assert.Equal("Tóth Cecília", Lekerdez("select nev from beteg where azon = 3 and torolve = 1").Rows[0][0]);
 				Assert.True(Vezerlo<Control>(foablak, "beteglista1").Visible);
