@@ -15,6 +15,9 @@ namespace ImplantEASY
             // Must run before any form is created, or it throws.
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MainForm());
+            // Once the 3D view has run, OpenTK's X11 input thread keeps Mono from exiting until
+            // its toolkit is disposed.
+            OpenTK.Toolkit.Init().Dispose();
         }
     }
 }
