@@ -477,8 +477,6 @@ namespace ImplantEASY.Tools
             this.sql.Add("update beteg set torolve = 0 where azon = " + this.betegazon);
             
             this.betoltBetegLista();
-            
-            this.betoltBetegadatok();
         }
 
         private void DataGridViewBetegListaRowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
