@@ -13,14 +13,13 @@ namespace ImplantEASY.Tests
 	/// </summary>
 	public static class Munkamappa
 	{
-		public static string Uj()
+		public static void Uj()
 		{
 			string mappa = Path.Combine(Path.GetTempPath(), "ImplantEASY." + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(Path.Combine(mappa, "data/fogak"));
 			Directory.CreateDirectory(Path.Combine(mappa, "tesztfilek"));
 			File.Copy(Path.Combine(Path.GetDirectoryName(typeof(Munkamappa).Assembly.Location), "data.db"), Path.Combine(mappa, "data.db"));
 			Directory.SetCurrentDirectory(mappa);
-			return mappa;
 		}
 
 		/// <summary>Új munkamappa a megadott betegekkel, és a megjelenített főablak.</summary>
