@@ -66,11 +66,11 @@ namespace ImplantEASY
 		
 		void resize(object o, EventArgs e)
 		{
-			GL.Viewport(0,0,1000,1000);
+			GL.Viewport(0,0,window.Width,window.Height);
 			GL.MatrixMode(MatrixMode.Projection);
 			GL.LoadIdentity();
 			Matrix4 mtx;
-			mtx = Matrix4.Perspective(45f, window.Width / window.Height, 1f, 100f);
+			mtx = Matrix4.Perspective(MathHelper.DegreesToRadians(45f), (float)window.Width / window.Height, 1f, 100f);
 			GL.LoadMatrix(ref mtx);
 			// Projection is loaded only here. Switching back to Modelview lets the per-frame
 			// LoadIdentity reset the model transform and leave the projection alone.
@@ -175,9 +175,10 @@ namespace ImplantEASY
 			GL.ClearColor(0f, 0f, 0f, 0f);
 			GL.Enable(EnableCap.DepthTest);
 			GL.Enable(EnableCap.Lighting);	
+			GL.Enable(EnableCap.ColorMaterial);
 			
 
-            float[] pos = { 20f, 20f, 50f };
+            float[] pos = { 20f, 20f, 50f, 1f };
 
             GL.Light(LightName.Light0, LightParameter.Position,pos);
             GL.Enable(EnableCap.Light0);

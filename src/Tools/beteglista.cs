@@ -111,6 +111,8 @@ namespace ImplantEASY.Tools
 
             this.button1.Enabled = false;
 
+            this.buttonOsszehasonlitas.Enabled = false;
+
             this.groupBoxBeteglista.BringToFront();
 
             this.betegCime1             = new betegCime("Cím");
@@ -209,6 +211,8 @@ namespace ImplantEASY.Tools
 
             this.button1.Enabled = false;
 
+            this.buttonOsszehasonlitas.Enabled = false;
+
             this.sql.lekerdezesDS("select * from fogak where torolve <> 0 and betegazon =" + this.dataGridViewBetegLista.Rows[this.dataGridViewBetegLista.CurrentCell.RowIndex].Cells[3].Value.ToString(), this.ds = new DataSet());
 
             this.dataGridViewFogak.Rows.Clear();
@@ -228,6 +232,8 @@ namespace ImplantEASY.Tools
                 this.buttonMintaTorlese.Enabled = true;
 
                 this.button1.Enabled = true;
+
+                this.buttonOsszehasonlitas.Enabled = true;
             }
         }
 
@@ -331,6 +337,7 @@ namespace ImplantEASY.Tools
         {
             Osszehasonlitas osszehasonlitas = new Osszehasonlitas(this.dataGridViewFogak.Rows[this.dataGridViewFogak.CurrentCell.RowIndex].Cells[3].Value.ToString());
             int num = (int)osszehasonlitas.ShowDialog((IWin32Window)this);
+            osszehasonlitas.Dispose();
         }
 
         private void Button1Click(object sender, EventArgs e)

@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using ImplantEASY.Tools;
 using OpenTK;
+using OpenTK.Graphics.OpenGL;
 using Xunit;
 using static ImplantEASY.Tests.Munkamappa;
 
@@ -36,12 +37,37 @@ namespace ImplantEASY.Tests
 				BitConverter.GetBytes(ertekek[i]).CopyTo(stl, 84 + 4 * i);
 			File.WriteAllBytes("data/fogak/1_fog.stl", stl);
 
-			using (GameWindow ablak = new GameWindow(100, 100))
+			using (GameWindow ablak = new GameWindow(300, 200))
 			{
-				ablak.RenderFrame += (o, e) => ablak.Exit();
+				int[] nezet = new int[4];
+				float[] vetites = new float[16], feny = new float[4];
+				bool szinesAnyag = false;
+				ablak.RenderFrame += (o, e) =>
+				{
+					GL.GetInteger(GetPName.Viewport, nezet);
+					GL.GetFloat(GetPName.ProjectionMatrix, vetites);
+					GL.GetLight(LightName.Light0, LightParameter.Position, feny);
+					szinesAnyag = GL.IsEnabled(EnableCap.ColorMaterial);
+					ablak.Exit();
+				};
 				game fog = new game(ablak, "1_fog.stl");
 				Assert.Equal(ertekek, fog.adatLista);
+
+				// Az egész ablakra, torzítás nélkül, 45 fokos látószöggel rajzol; a fény pontszerű,
+				// a modell a saját (sárga) színével látszik.
+				Assert.Equal(new[] { 0, 0, 300, 200 }, nezet);
+				Assert.Equal(2.4142, vetites[5], 3);
+				Assert.Equal(2.4142 / 1.5, vetites[0], 3);
+				Assert.Equal(1f, feny[3]);
+				Assert.True(szinesAnyag);
 			}
+		}
+
+		[Fact]
+		public void MintaNelkulAzOsszehasonlitasNemIndul()
+		{
+			using (MainForm foablak = Foablak("insert into beteg (azon, nev, taj, torolve) values (1, 'Kiss Anna', '111222', 1)"))
+				Kattint(foablak, "buttonOsszehasonlitas");
 		}
 
 		static Osszehasonlitas Osszehasonlit(bool masikKijelolve)
