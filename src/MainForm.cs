@@ -55,6 +55,8 @@ namespace ImplantEASY
 		{
 			//Beteg / Új beteg
 
+            if (ujBetegFelv1 != null)
+                ujBetegFelv1.Dispose();
             ujBetegFelv1 = new Tools.ujBetegFelv(beteglista1);
             ujBetegFelv1.Location = new System.Drawing.Point(12, 30);
             ujBetegFelv1.Name = "ujBetegFelv1";

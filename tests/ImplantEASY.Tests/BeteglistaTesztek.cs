@@ -36,6 +36,8 @@ namespace ImplantEASY.Tests
 			{
 				ToolStripItem ujBeteg = ((ToolStripMenuItem)foablak.MainMenuStrip.Items[1]).DropDownItems[0];
 				ujBeteg.PerformClick();
+				ujBeteg.PerformClick();
+				Assert.Single(foablak.Controls.Find("ujBetegFelv1", false));
 				Vezerlo<TextBox>(foablak, "textBoxUjNev").Text = "Elvetett Elek";
 				Kattint(foablak, "buttonUjBetegMegse");
 				Assert.Equal(2, Lekerdez("select * from beteg").Rows.Count);
