@@ -33,11 +33,17 @@ namespace ImplantEASY.SQL
         {
             SetConnection();
             sql_con.Open();
-            sql_cmd = sql_con.CreateCommand();
-            sql_cmd.CommandText = txtQuery;
-            sql_cmd.Parameters.AddRange(parameterek);
-            sql_cmd.ExecuteNonQuery();
-            sql_con.Close();
+            try
+            {
+                sql_cmd = sql_con.CreateCommand();
+                sql_cmd.CommandText = txtQuery;
+                sql_cmd.Parameters.AddRange(parameterek);
+                sql_cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                sql_con.Close();
+            }
         }
 		
 		/// <summary>
@@ -49,13 +55,19 @@ namespace ImplantEASY.SQL
         {
             SetConnection();
             sql_con.Open();
-            sql_cmd = sql_con.CreateCommand();
-            DB = new SQLiteDataAdapter(selectUtasitas, sql_con);
-            // Reset clears the caller's tables and schema, so the set holds only this query's
-            // result.
-            a.Reset();
-            DB.Fill(a);
-            sql_con.Close();
+            try
+            {
+                sql_cmd = sql_con.CreateCommand();
+                DB = new SQLiteDataAdapter(selectUtasitas, sql_con);
+                // Reset clears the caller's tables and schema, so the set holds only this query's
+                // result.
+                a.Reset();
+                DB.Fill(a);
+            }
+            finally
+            {
+                sql_con.Close();
+            }
         }
 		
         public int lekerdezes(string selectUtasitas)
@@ -63,12 +75,18 @@ namespace ImplantEASY.SQL
             DataTable dt = new DataTable();
             SetConnection();
             sql_con.Open();
-            sql_cmd = sql_con.CreateCommand();
-            DB = new SQLiteDataAdapter(selectUtasitas, sql_con);
-            DS.Reset();
-            DB.Fill(DS);
-            dt = DS.Tables[0];
-            sql_con.Close();
+            try
+            {
+                sql_cmd = sql_con.CreateCommand();
+                DB = new SQLiteDataAdapter(selectUtasitas, sql_con);
+                DS.Reset();
+                DB.Fill(DS);
+                dt = DS.Tables[0];
+            }
+            finally
+            {
+                sql_con.Close();
+            }
 
             
 
