@@ -139,6 +139,8 @@ namespace ImplantEASY.Tools
 
             this.buttonBetegadatokMódosítása.Enabled = false;
 
+            this.buttonUjMinta.Enabled = false;
+
             this.nem = true;
 
             this.dataGridViewBetegLista.Rows.Clear();
@@ -164,6 +166,8 @@ namespace ImplantEASY.Tools
                 this.buttonBetegTorlese.Enabled = true;
 
                 this.buttonBetegadatokMódosítása.Enabled = true;
+
+                this.buttonUjMinta.Enabled = true;
             }
         }
 

@@ -115,5 +115,14 @@ namespace ImplantEASY.Tests
 				Assert.True(ujminta1.IsDisposed);
 			}
 		}
+
+		[Fact]
+		public void BetegNelkulUjMintaMintaNelkulOsszehasonlitasNemIndul()
+		{
+			using (MainForm foablak = Foablak())
+				Kattint(foablak, "buttonUjMinta");
+			using (MainForm foablak = Foablak("insert into beteg (azon, nev, taj, torolve) values (1, 'Kiss Anna', '111222', 1)"))
+				Kattint(foablak, "buttonOsszehasonlitas");
+		}
 	}
 }

@@ -63,13 +63,6 @@ namespace ImplantEASY.Tests
 			}
 		}
 
-		[Fact]
-		public void MintaNelkulAzOsszehasonlitasNemIndul()
-		{
-			using (MainForm foablak = Foablak("insert into beteg (azon, nev, taj, torolve) values (1, 'Kiss Anna', '111222', 1)"))
-				Kattint(foablak, "buttonOsszehasonlitas");
-		}
-
 		static Osszehasonlitas Osszehasonlit(bool masikKijelolve)
 		{
 			Uj();
