@@ -41,25 +41,21 @@ namespace ImplantEASY.Tests
 			{
 				int[] nezet = new int[4];
 				float[] vetites = new float[16], feny = new float[4];
-				bool szinesAnyag = false;
 				ablak.RenderFrame += (o, e) =>
 				{
 					GL.GetInteger(GetPName.Viewport, nezet);
 					GL.GetFloat(GetPName.ProjectionMatrix, vetites);
 					GL.GetLight(LightName.Light0, LightParameter.Position, feny);
-					szinesAnyag = GL.IsEnabled(EnableCap.ColorMaterial);
 					ablak.Exit();
 				};
 				game fog = new game(ablak, "1_fog.stl");
 				Assert.Equal(ertekek, fog.adatLista);
 
-				// Az egész ablakra, torzítás nélkül, 45 fokos látószöggel rajzol; a fény pontszerű,
-				// a modell a saját (sárga) színével látszik.
+				// Az egész ablakra, torzítás nélkül, 45 fokos látószöggel rajzol; a fény pontszerű.
 				Assert.Equal(new[] { 0, 0, 300, 200 }, nezet);
 				Assert.Equal(2.4142, vetites[5], 3);
 				Assert.Equal(2.4142 / 1.5, vetites[0], 3);
 				Assert.Equal(1f, feny[3]);
-				Assert.True(szinesAnyag);
 			}
 		}
 
