@@ -151,7 +151,7 @@ namespace ImplantEASY.Tools
             {
                 for (int i = 0; i < this.ds.Tables[0].Rows.Count; i++)
                 {
-                    this.dataGridViewBetegLista.Rows.Add((object)this.ds.Tables[0].Rows[i][0].ToString(), this.ds.Tables[0].Rows[i][1].ToString(), this.ds.Tables[0].Rows[i][2].ToString(), this.ds.Tables[0].Rows[i][3].ToString());
+                    this.dataGridViewBetegLista.Rows.Add(this.ds.Tables[0].Rows[i][0].ToString(), this.ds.Tables[0].Rows[i][1].ToString(), this.ds.Tables[0].Rows[i][2].ToString(), this.ds.Tables[0].Rows[i][3].ToString());
                 }
 
                 this.nem = false;
@@ -225,7 +225,7 @@ namespace ImplantEASY.Tools
             {
                 for (int i = 0; i < this.ds.Tables[0].Rows.Count; ++i)
                 {
-                    this.dataGridViewFogak.Rows.Add((object)this.ds.Tables[0].Rows[i].ItemArray[0].ToString(), (object)this.ds.Tables[0].Rows[i].ItemArray[2].ToString(), (object)this.ds.Tables[0].Rows[i].ItemArray[3].ToString(), (object)this.ds.Tables[0].Rows[i].ItemArray[5].ToString(), (object)this.ds.Tables[0].Rows[i].ItemArray[1].ToString());
+                    this.dataGridViewFogak.Rows.Add(this.ds.Tables[0].Rows[i].ItemArray[0].ToString(), this.ds.Tables[0].Rows[i].ItemArray[2].ToString(), this.ds.Tables[0].Rows[i].ItemArray[3].ToString(), this.ds.Tables[0].Rows[i].ItemArray[5].ToString(), this.ds.Tables[0].Rows[i].ItemArray[1].ToString());
                 }
 
                 this.szinezSorok(this.dataGridViewFogak);
@@ -292,7 +292,7 @@ namespace ImplantEASY.Tools
 
             catch
             {
-                int num = (int)MessageBox.Show("Hiba lekerdezés(Kód: 0156)");
+                MessageBox.Show("Hiba lekerdezés(Kód: 0156)");
             }
         }
 
@@ -328,7 +328,7 @@ namespace ImplantEASY.Tools
 
             catch
             {
-                int num = (int)MessageBox.Show("A feltöltött fájl nem *.stl formátum.");
+                MessageBox.Show("A feltöltött fájl nem *.stl formátum.");
             }
         }
 
@@ -340,7 +340,7 @@ namespace ImplantEASY.Tools
         private void ButtonOsszehasonlitas(object sender, EventArgs e)
         {
             Osszehasonlitas osszehasonlitas = new Osszehasonlitas(this.dataGridViewFogak.Rows[this.dataGridViewFogak.CurrentCell.RowIndex].Cells[3].Value.ToString());
-            int num = (int)osszehasonlitas.ShowDialog((IWin32Window)this);
+            osszehasonlitas.ShowDialog(this);
             osszehasonlitas.Dispose();
         }
 
@@ -378,7 +378,7 @@ namespace ImplantEASY.Tools
             checked
             {
                 for (int i = 0; i < this.ds.Tables[0].Rows.Count; ++i)
-                    this.dataGridViewEsetek.Rows.Add((object)this.ds.Tables[0].Rows[i].ItemArray[0].ToString(), (object)this.ds.Tables[0].Rows[i].ItemArray[1].ToString(), (object)this.ds.Tables[0].Rows[i].ItemArray[4].ToString());
+                    this.dataGridViewEsetek.Rows.Add(this.ds.Tables[0].Rows[i].ItemArray[0].ToString(), this.ds.Tables[0].Rows[i].ItemArray[1].ToString(), this.ds.Tables[0].Rows[i].ItemArray[4].ToString());
 
                 this.buttonEsetMentese.Enabled = false;
 
@@ -427,9 +427,9 @@ namespace ImplantEASY.Tools
                     this.ujesetazon = 1;
                 }
 
-                this.sql.Add("insert into esetek  VALUES (" + (object)this.ujesetazon + ", '" + DateTime.Now.ToString("yyyy.MM.dd") + "','','" + this.betegazon + "','',1,'','','')");
+                this.sql.Add("insert into esetek  VALUES (" + this.ujesetazon + ", '" + DateTime.Now.ToString("yyyy.MM.dd") + "','','" + this.betegazon + "','',1,'','','')");
                 
-                this.dataGridViewEsetek.Rows.Add((object)this.ujesetazon.ToString(), (object)DateTime.Now.ToString("yyyy.MM.dd"), "");
+                this.dataGridViewEsetek.Rows.Add(this.ujesetazon.ToString(), DateTime.Now.ToString("yyyy.MM.dd"), "");
 
                 this.dataGridViewEsetek.Rows[this.dataGridViewEsetek.Rows.Count - 1].Selected = true;
 
@@ -476,11 +476,11 @@ namespace ImplantEASY.Tools
         {
             this.sql.Add("Update beteg set nev = '" + this.sqlSzoveg(this.textBoxNev.Text) + "',taj ='" + this.sqlSzoveg(this.textBoxTaj.Text) + "',szuldatum ='" + this.sqlSzoveg(this.textBoxSzulDatum.Text) + "',neme ='" + this.sqlSzoveg(this.textBoxNeme.Text) + "',leanykorinev ='" + this.sqlSzoveg(this.textBoxLeanykoriNev.Text) + "',anyjaneve ='" + this.sqlSzoveg(this.textBoxAnyjaNeve.Text) + "',allampolgarsag ='" + this.sqlSzoveg(this.textBoxAllampolgarsag.Text) + "',szulhelye ='" + this.sqlSzoveg(this.textBoxSzülHelye.Text) + "',lakirszam ='" + this.sqlSzoveg(this.betegCime1.getTextboxIrszam()) + "',lakvaros ='" + this.sqlSzoveg(this.betegCime1.getTextboxVaros()) + "',lakutca ='" + this.sqlSzoveg(this.betegCime1.getTextboxUtca()) + "',levirszam ='" + this.sqlSzoveg(this.betegCime2.getTextboxIrszam()) + "',levvaros ='" + this.sqlSzoveg(this.betegCime2.getTextboxVaros()) + "',levutca ='" + this.sqlSzoveg(this.betegCime2.getTextboxUtca()) + "',cave ='" + this.sqlSzoveg(this.richTextBoxCave.Text) + "'\t\t \t        where azon = " + this.betegazon);
             
-            this.dataGridViewBetegLista.Rows[this.dataGridViewBetegLista.CurrentCell.RowIndex].Cells[0].Value = (object)(this.labelNev2.Text = this.textBoxNev.Text);
+            this.dataGridViewBetegLista.Rows[this.dataGridViewBetegLista.CurrentCell.RowIndex].Cells[0].Value = this.labelNev2.Text = this.textBoxNev.Text;
             
-            this.dataGridViewBetegLista.Rows[this.dataGridViewBetegLista.CurrentCell.RowIndex].Cells[1].Value = (object)this.textBoxTaj.Text;
+            this.dataGridViewBetegLista.Rows[this.dataGridViewBetegLista.CurrentCell.RowIndex].Cells[1].Value = this.textBoxTaj.Text;
             
-            this.dataGridViewBetegLista.Rows[this.dataGridViewBetegLista.CurrentCell.RowIndex].Cells[2].Value = (object)this.textBoxSzulDatum.Text;
+            this.dataGridViewBetegLista.Rows[this.dataGridViewBetegLista.CurrentCell.RowIndex].Cells[2].Value = this.textBoxSzulDatum.Text;
         }
 
         private void ButtonBetegTorleseClick(object sender, EventArgs e)
@@ -611,28 +611,28 @@ namespace ImplantEASY.Tools
             this.groupBoxBeteglista.SuspendLayout();
             this.panelBetegAdatok.SuspendLayout();
             this.SuspendLayout();
-            this.groupBoxAlapAdatok.Controls.Add((Control)this.panel1);
-            this.groupBoxAlapAdatok.Controls.Add((Control)this.buttonEsetTorlese);
-            this.groupBoxAlapAdatok.Controls.Add((Control)this.labelNev2);
-            this.groupBoxAlapAdatok.Controls.Add((Control)this.buttonVissza);
-            this.groupBoxAlapAdatok.Controls.Add((Control)this.buttonEsetMentese);
-            this.groupBoxAlapAdatok.Controls.Add((Control)this.buttonUjeset);
-            this.groupBoxAlapAdatok.Controls.Add((Control)this.label3);
-            this.groupBoxAlapAdatok.Controls.Add((Control)this.dataGridViewEsetek);
+            this.groupBoxAlapAdatok.Controls.Add(this.panel1);
+            this.groupBoxAlapAdatok.Controls.Add(this.buttonEsetTorlese);
+            this.groupBoxAlapAdatok.Controls.Add(this.labelNev2);
+            this.groupBoxAlapAdatok.Controls.Add(this.buttonVissza);
+            this.groupBoxAlapAdatok.Controls.Add(this.buttonEsetMentese);
+            this.groupBoxAlapAdatok.Controls.Add(this.buttonUjeset);
+            this.groupBoxAlapAdatok.Controls.Add(this.label3);
+            this.groupBoxAlapAdatok.Controls.Add(this.dataGridViewEsetek);
             this.groupBoxAlapAdatok.Location = new Point(3, 3);
             this.groupBoxAlapAdatok.Name = "groupBoxAlapAdatok";
             this.groupBoxAlapAdatok.Size = new Size(780, 615);
             this.groupBoxAlapAdatok.TabIndex = 10;
             this.groupBoxAlapAdatok.TabStop = false;
             this.panel1.AutoScroll = true;
-            this.panel1.Controls.Add((Control)this.labelMegjegyzes);
-            this.panel1.Controls.Add((Control)this.richTextBoxMegjegyzes);
-            this.panel1.Controls.Add((Control)this.labelPanasz);
-            this.panel1.Controls.Add((Control)this.richTextBoxPanasz);
-            this.panel1.Controls.Add((Control)this.labelDiagnozis);
-            this.panel1.Controls.Add((Control)this.richTextBoxDiagnozis);
-            this.panel1.Controls.Add((Control)this.labelBeavatkozas);
-            this.panel1.Controls.Add((Control)this.richTextBoxBeavatkozas);
+            this.panel1.Controls.Add(this.labelMegjegyzes);
+            this.panel1.Controls.Add(this.richTextBoxMegjegyzes);
+            this.panel1.Controls.Add(this.labelPanasz);
+            this.panel1.Controls.Add(this.richTextBoxPanasz);
+            this.panel1.Controls.Add(this.labelDiagnozis);
+            this.panel1.Controls.Add(this.richTextBoxDiagnozis);
+            this.panel1.Controls.Add(this.labelBeavatkozas);
+            this.panel1.Controls.Add(this.richTextBoxBeavatkozas);
             this.panel1.Location = new Point(12, 215);
             this.panel1.Name = "panel1";
             this.panel1.Size = new Size(762, 328);
@@ -746,7 +746,7 @@ namespace ImplantEASY.Tools
             dataGridViewCellStyle1.WrapMode = DataGridViewTriState.True;
             this.dataGridViewEsetek.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             this.dataGridViewEsetek.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridViewEsetek.Columns.AddRange((DataGridViewColumn)this.columnEsetAzon, (DataGridViewColumn)this.columnEsetDate, (DataGridViewColumn)this.columnEsetGyorsLeiras);
+            this.dataGridViewEsetek.Columns.AddRange(this.columnEsetAzon, this.columnEsetDate, this.columnEsetGyorsLeiras);
             this.dataGridViewEsetek.EditMode = DataGridViewEditMode.EditOnEnter;
             this.dataGridViewEsetek.Location = new Point(12, 62);
             this.dataGridViewEsetek.MultiSelect = false;
@@ -890,7 +890,7 @@ namespace ImplantEASY.Tools
             dataGridViewCellStyle2.WrapMode = DataGridViewTriState.True;
             this.dataGridViewFogak.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dataGridViewFogak.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridViewFogak.Columns.AddRange((DataGridViewColumn)this.columnFogDatum, (DataGridViewColumn)this.columnFogAzon, (DataGridViewColumn)this.ColumnFogBetegazon, (DataGridViewColumn)this.ColumnFogNeve, (DataGridViewColumn)this.columnFogMegjegyzés);
+            this.dataGridViewFogak.Columns.AddRange(this.columnFogDatum, this.columnFogAzon, this.ColumnFogBetegazon, this.ColumnFogNeve, this.columnFogMegjegyzés);
             this.dataGridViewFogak.Location = new Point(6, 46);
             this.dataGridViewFogak.MultiSelect = false;
             this.dataGridViewFogak.Name = "dataGridViewFogak";
@@ -935,17 +935,17 @@ namespace ImplantEASY.Tools
             this.labelFog.Text = "Rögzített minták";
             this.labelFog.TextAlign = ContentAlignment.MiddleCenter;
             this.groupBoxFogak.BackColor = Color.LightYellow;
-            this.groupBoxFogak.Controls.Add((Control)this.dataGridViewFogak);
-            this.groupBoxFogak.Controls.Add((Control)this.labelFog);
+            this.groupBoxFogak.Controls.Add(this.dataGridViewFogak);
+            this.groupBoxFogak.Controls.Add(this.labelFog);
             this.groupBoxFogak.ForeColor = Color.Black;
             this.groupBoxFogak.Location = new Point(790, 334);
             this.groupBoxFogak.Name = "groupBoxFogak";
             this.groupBoxFogak.Size = new Size(470, 218);
             this.groupBoxFogak.TabIndex = 13;
             this.groupBoxFogak.TabStop = false;
-            this.tabControlEgyebAdatok.Controls.Add((Control)this.tabPageCave);
-            this.tabControlEgyebAdatok.Controls.Add((Control)this.tabPageLakc);
-            this.tabControlEgyebAdatok.Controls.Add((Control)this.tabPageBetegAdatok);
+            this.tabControlEgyebAdatok.Controls.Add(this.tabPageCave);
+            this.tabControlEgyebAdatok.Controls.Add(this.tabPageLakc);
+            this.tabControlEgyebAdatok.Controls.Add(this.tabPageBetegAdatok);
             this.tabControlEgyebAdatok.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)238);
             this.tabControlEgyebAdatok.ItemSize = new Size(58, 18);
             this.tabControlEgyebAdatok.Location = new Point(790, 3);
@@ -953,7 +953,7 @@ namespace ImplantEASY.Tools
             this.tabControlEgyebAdatok.SelectedIndex = 0;
             this.tabControlEgyebAdatok.Size = new Size(470, 300);
             this.tabControlEgyebAdatok.TabIndex = 14;
-            this.tabPageCave.Controls.Add((Control)this.richTextBoxCave);
+            this.tabPageCave.Controls.Add(this.richTextBoxCave);
             this.tabPageCave.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)238);
             this.tabPageCave.ForeColor = SystemColors.ControlText;
             this.tabPageCave.Location = new Point(4, 22);
@@ -981,22 +981,22 @@ namespace ImplantEASY.Tools
             this.tabPageLakc.Text = "Cím";
             this.tabPageBetegAdatok.AutoScroll = true;
             this.tabPageBetegAdatok.BackColor = Color.LightYellow;
-            this.tabPageBetegAdatok.Controls.Add((Control)this.textBoxNeme);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.labelUjNev);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.textBoxSzulDatum);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.textBoxNev);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.textBoxSzülHelye);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.labelUjTaj);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.label2);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.textBoxTaj);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.textBoxAllampolgarsag);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.labelUjSzül);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.labelUjAllampolgarsag);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.labelUjNeme);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.textBoxAnyjaNeve);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.labelUjLeanykorNev);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.labelUjAnyjaNeve);
-            this.tabPageBetegAdatok.Controls.Add((Control)this.textBoxLeanykoriNev);
+            this.tabPageBetegAdatok.Controls.Add(this.textBoxNeme);
+            this.tabPageBetegAdatok.Controls.Add(this.labelUjNev);
+            this.tabPageBetegAdatok.Controls.Add(this.textBoxSzulDatum);
+            this.tabPageBetegAdatok.Controls.Add(this.textBoxNev);
+            this.tabPageBetegAdatok.Controls.Add(this.textBoxSzülHelye);
+            this.tabPageBetegAdatok.Controls.Add(this.labelUjTaj);
+            this.tabPageBetegAdatok.Controls.Add(this.label2);
+            this.tabPageBetegAdatok.Controls.Add(this.textBoxTaj);
+            this.tabPageBetegAdatok.Controls.Add(this.textBoxAllampolgarsag);
+            this.tabPageBetegAdatok.Controls.Add(this.labelUjSzül);
+            this.tabPageBetegAdatok.Controls.Add(this.labelUjAllampolgarsag);
+            this.tabPageBetegAdatok.Controls.Add(this.labelUjNeme);
+            this.tabPageBetegAdatok.Controls.Add(this.textBoxAnyjaNeve);
+            this.tabPageBetegAdatok.Controls.Add(this.labelUjLeanykorNev);
+            this.tabPageBetegAdatok.Controls.Add(this.labelUjAnyjaNeve);
+            this.tabPageBetegAdatok.Controls.Add(this.textBoxLeanykoriNev);
             this.tabPageBetegAdatok.Location = new Point(4, 22);
             this.tabPageBetegAdatok.Name = "tabPageBetegAdatok";
             this.tabPageBetegAdatok.Padding = new Padding(3);
@@ -1011,10 +1011,10 @@ namespace ImplantEASY.Tools
             this.buttonUjMinta.Text = "Új minta rögzítése";
             this.buttonUjMinta.UseVisualStyleBackColor = true;
             this.buttonUjMinta.Click += new EventHandler(this.ButtonUjMintaClick);
-            this.groupBox1.Controls.Add((Control)this.textBoxTajKeres);
-            this.groupBox1.Controls.Add((Control)this.label1);
-            this.groupBox1.Controls.Add((Control)this.textBoxNevKeres);
-            this.groupBox1.Controls.Add((Control)this.labelNev);
+            this.groupBox1.Controls.Add(this.textBoxTajKeres);
+            this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.textBoxNevKeres);
+            this.groupBox1.Controls.Add(this.labelNev);
             this.groupBox1.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)238);
             this.groupBox1.Location = new Point(110, 54);
             this.groupBox1.Name = "groupBox1";
@@ -1059,7 +1059,7 @@ namespace ImplantEASY.Tools
             dataGridViewCellStyle4.WrapMode = DataGridViewTriState.True;
             this.dataGridViewBetegLista.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle4;
             this.dataGridViewBetegLista.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridViewBetegLista.Columns.AddRange((DataGridViewColumn)this.nev, (DataGridViewColumn)this.ColumnTaj, (DataGridViewColumn)this.columnSzul, (DataGridViewColumn)this.columnAzon);
+            this.dataGridViewBetegLista.Columns.AddRange(this.nev, this.ColumnTaj, this.columnSzul, this.columnAzon);
             this.dataGridViewBetegLista.Location = new Point(110, 145);
             this.dataGridViewBetegLista.MultiSelect = false;
             this.dataGridViewBetegLista.Name = "dataGridViewBetegLista";
@@ -1095,10 +1095,10 @@ namespace ImplantEASY.Tools
             this.labelBeteglista.Text = "Beteglista";
             this.labelBeteglista.TextAlign = ContentAlignment.MiddleCenter;
             this.groupBoxBeteglista.BackColor = Color.LightYellow;
-            this.groupBoxBeteglista.Controls.Add((Control)this.button2);
-            this.groupBoxBeteglista.Controls.Add((Control)this.labelBeteglista);
-            this.groupBoxBeteglista.Controls.Add((Control)this.dataGridViewBetegLista);
-            this.groupBoxBeteglista.Controls.Add((Control)this.groupBox1);
+            this.groupBoxBeteglista.Controls.Add(this.button2);
+            this.groupBoxBeteglista.Controls.Add(this.labelBeteglista);
+            this.groupBoxBeteglista.Controls.Add(this.dataGridViewBetegLista);
+            this.groupBoxBeteglista.Controls.Add(this.groupBox1);
             this.groupBoxBeteglista.ForeColor = Color.Black;
             this.groupBoxBeteglista.Location = new Point(3, 3);
             this.groupBoxBeteglista.Name = "groupBoxBeteglista";
@@ -1130,16 +1130,16 @@ namespace ImplantEASY.Tools
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new EventHandler(this.Button1Click);
             this.panelBetegAdatok.BackColor = Color.LightYellow;
-            this.panelBetegAdatok.Controls.Add((Control)this.buttonMintaTorlese);
-            this.panelBetegAdatok.Controls.Add((Control)this.buttonBetegTorlese);
-            this.panelBetegAdatok.Controls.Add((Control)this.buttonBetegadatokMódosítása);
-            this.panelBetegAdatok.Controls.Add((Control)this.buttonUjMinta);
-            this.panelBetegAdatok.Controls.Add((Control)this.buttonOsszehasonlitas);
-            this.panelBetegAdatok.Controls.Add((Control)this.button1);
-            this.panelBetegAdatok.Controls.Add((Control)this.tabControlEgyebAdatok);
-            this.panelBetegAdatok.Controls.Add((Control)this.groupBoxFogak);
-            this.panelBetegAdatok.Controls.Add((Control)this.groupBoxAlapAdatok);
-            this.panelBetegAdatok.Controls.Add((Control)this.groupBoxBeteglista);
+            this.panelBetegAdatok.Controls.Add(this.buttonMintaTorlese);
+            this.panelBetegAdatok.Controls.Add(this.buttonBetegTorlese);
+            this.panelBetegAdatok.Controls.Add(this.buttonBetegadatokMódosítása);
+            this.panelBetegAdatok.Controls.Add(this.buttonUjMinta);
+            this.panelBetegAdatok.Controls.Add(this.buttonOsszehasonlitas);
+            this.panelBetegAdatok.Controls.Add(this.button1);
+            this.panelBetegAdatok.Controls.Add(this.tabControlEgyebAdatok);
+            this.panelBetegAdatok.Controls.Add(this.groupBoxFogak);
+            this.panelBetegAdatok.Controls.Add(this.groupBoxAlapAdatok);
+            this.panelBetegAdatok.Controls.Add(this.groupBoxBeteglista);
             this.panelBetegAdatok.Location = new Point(3, 16);
             this.panelBetegAdatok.Name = "panelBetegAdatok";
             this.panelBetegAdatok.Size = new Size(1294, 629);
@@ -1173,7 +1173,7 @@ namespace ImplantEASY.Tools
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.LightYellow;
-            this.Controls.Add((Control)this.panelBetegAdatok);
+            this.Controls.Add(this.panelBetegAdatok);
             this.Name = "beteglista";
             this.Size = new Size(1300, 640);
             this.Load += new EventHandler(this.BeteglistaLoad);
