@@ -186,31 +186,16 @@ namespace ImplantEASY
 		}
 		
 		/// <summary>
-		/// Beolvasso , tomb be olvasasa , amit egy .stp file bol kiszedetunk
+		/// Beolvasso , tomb be olvasasa , amit egy .stl file bol kiszedetunk
 		/// </summary>
 		void beolvas()
 		{
 			int val ;
 			
-			String ujSorTest;
-			
 			// The path is relative to the working directory. This open is outside the try, so a
 			// missing file throws out of the constructor.
 			FileStream fileBeolvasTest = new FileStream("data/fogak/"+fileneveOpen, FileMode.Open);
-            byte[] array={0xD0,0xF2 ,0xBC ,0x3E};
-            byte[] array1 = { 0xD0, 0xF2, 0xBC, 0x3e };
-			int arrayVissza;
-			int tag1 = 0xD0;
-            int tag2 = 0xf2;
-            int tag3 = 0xBC;
-            int tag4 = 0x3E;
 			byte [] bytesVissza = new byte [4];
-            bytesVissza[0] = byte.Parse(tag1.ToString());
-            bytesVissza[1] = Convert.ToByte(tag2);
-            bytesVissza[2] = Convert.ToByte( tag3);
-            bytesVissza[3] = Convert.ToByte(tag4);
-			int [] intBytesVissza = new int [4];
-            byte[] array4 = { 0x14, 0xf2, 0xBC, 0x3e };
 			
             float nagysag = 5e+6f;
 			// Skips the 84-byte header.
@@ -233,7 +218,6 @@ namespace ImplantEASY
                             {
 					            val = fileBeolvasTest.ReadByte();
                                 bytesVissza[h] = Convert.ToByte(val);
-                                intBytesVissza[h] = val;
                             }
                             adatLista.Add(BitConverter.ToSingle(bytesVissza, 0));
 						}
