@@ -72,7 +72,6 @@ namespace ImplantEASY.SQL
 		
         public int lekerdezes(string selectUtasitas)
         {
-            DataTable dt = new DataTable();
             SetConnection();
             sql_con.Open();
             try
@@ -81,7 +80,6 @@ namespace ImplantEASY.SQL
                 DB = new SQLiteDataAdapter(selectUtasitas, sql_con);
                 DS.Reset();
                 DB.Fill(DS);
-                dt = DS.Tables[0];
             }
             finally
             {

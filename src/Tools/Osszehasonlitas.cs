@@ -20,7 +20,6 @@ namespace ImplantEASY.Tools
 		public int hely;
 		private List<fog> tesztFogak = new List<fog>();
 		tesztfileosszehas[] tesztfileosszehas1;
-		private fog helpFog;
 		public fog melyiket;
 		private IContainer components = null;
 
@@ -64,7 +63,7 @@ namespace ImplantEASY.Tools
 			foreach (FileInfo f in files)
 			{
 				filenevek.Add(f.Name);
-				tesztFogak.Add(helpFog = new fog(f.Name));
+				tesztFogak.Add(new fog(f.Name));
 			}
 		}
 
