@@ -68,9 +68,9 @@ namespace ImplantEASY.Tools
         private RichTextBox richTextBoxCave;
         private Button buttonUjMinta;
         private Button buttonOsszehasonlitas;
-        private Button button1;
+        private Button buttonMintaMegnezese;
         private TabPage tabPageBetegAdatok;
-        private Button button2;
+        private Button buttonBetegKivalasztasa;
         private Button buttonVissza;
         private Label labelBeavatkozas;
         private RichTextBox richTextBoxBeavatkozas;
@@ -90,7 +90,7 @@ namespace ImplantEASY.Tools
         private RichTextBox richTextBoxDiagnozis;
         private sqLite sql = new sqLite();
         public int beteglistavagyalapadatok = 1;
-        public bool nem = false;
+        public bool listaBetoltesAlatt = false;
         private IContainer components = null;
 
         public beteglista()
@@ -109,7 +109,7 @@ namespace ImplantEASY.Tools
 
             this.szinezalap(this.dataGridViewEsetek);
 
-            this.button1.Enabled = false;
+            this.buttonMintaMegnezese.Enabled = false;
 
             this.buttonOsszehasonlitas.Enabled = false;
 
@@ -141,7 +141,7 @@ namespace ImplantEASY.Tools
 
             this.buttonUjMinta.Enabled = false;
 
-            this.nem = true;
+            this.listaBetoltesAlatt = true;
 
             this.dataGridViewBetegLista.Rows.Clear();
 
@@ -154,7 +154,7 @@ namespace ImplantEASY.Tools
                     this.dataGridViewBetegLista.Rows.Add(this.ds.Tables[0].Rows[i][0].ToString(), this.ds.Tables[0].Rows[i][1].ToString(), this.ds.Tables[0].Rows[i][2].ToString(), this.ds.Tables[0].Rows[i][3].ToString());
                 }
 
-                this.nem = false;
+                this.listaBetoltesAlatt = false;
 
                 this.betoltBetegadatok();
 
@@ -213,7 +213,7 @@ namespace ImplantEASY.Tools
         {
             this.buttonMintaTorlese.Enabled = false;
 
-            this.button1.Enabled = false;
+            this.buttonMintaMegnezese.Enabled = false;
 
             this.buttonOsszehasonlitas.Enabled = false;
 
@@ -235,7 +235,7 @@ namespace ImplantEASY.Tools
 
                 this.buttonMintaTorlese.Enabled = true;
 
-                this.button1.Enabled = true;
+                this.buttonMintaMegnezese.Enabled = true;
 
                 this.buttonOsszehasonlitas.Enabled = true;
             }
@@ -248,7 +248,7 @@ namespace ImplantEASY.Tools
 
         public void betoltBetegadatok()
         {
-            if (this.nem || this.dataGridViewBetegLista.CurrentCell == null)
+            if (this.listaBetoltesAlatt || this.dataGridViewBetegLista.CurrentCell == null)
                 return;
 
             try
@@ -344,7 +344,7 @@ namespace ImplantEASY.Tools
             osszehasonlitas.Dispose();
         }
 
-        private void Button1Click(object sender, EventArgs e)
+        private void ButtonMintaMegnezeseClick(object sender, EventArgs e)
         {
             this.fogMegjelenit();
         }
@@ -395,7 +395,7 @@ namespace ImplantEASY.Tools
             }
         }
 
-        private void Button2Click(object sender, EventArgs e)
+        private void ButtonBetegKivalasztasaClick(object sender, EventArgs e)
         {
             this.betegbelepes();
         }
@@ -411,7 +411,7 @@ namespace ImplantEASY.Tools
             this.beteglistavagyalapadatok    = 1;
         }
 
-        private void Button3Click(object sender, EventArgs e)
+        private void ButtonUjesetClick(object sender, EventArgs e)
         {
             checked
             {
@@ -591,9 +591,9 @@ namespace ImplantEASY.Tools
             this.columnAzon = new DataGridViewTextBoxColumn();
             this.labelBeteglista = new Label();
             this.groupBoxBeteglista = new GroupBox();
-            this.button2 = new Button();
+            this.buttonBetegKivalasztasa = new Button();
             this.buttonOsszehasonlitas = new Button();
-            this.button1 = new Button();
+            this.buttonMintaMegnezese = new Button();
             this.panelBetegAdatok = new Panel();
             this.buttonMintaTorlese = new Button();
             this.buttonBetegTorlese = new Button();
@@ -726,7 +726,7 @@ namespace ImplantEASY.Tools
             this.buttonUjeset.TabIndex = 2;
             this.buttonUjeset.Text = "Új eset";
             this.buttonUjeset.UseVisualStyleBackColor = true;
-            this.buttonUjeset.Click += new EventHandler(this.Button3Click);
+            this.buttonUjeset.Click += new EventHandler(this.ButtonUjesetClick);
             this.label3.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)238);
             this.label3.Location = new Point(357, 25);
             this.label3.Name = "label3";
@@ -1095,7 +1095,7 @@ namespace ImplantEASY.Tools
             this.labelBeteglista.Text = "Beteglista";
             this.labelBeteglista.TextAlign = ContentAlignment.MiddleCenter;
             this.groupBoxBeteglista.BackColor = Color.LightYellow;
-            this.groupBoxBeteglista.Controls.Add(this.button2);
+            this.groupBoxBeteglista.Controls.Add(this.buttonBetegKivalasztasa);
             this.groupBoxBeteglista.Controls.Add(this.labelBeteglista);
             this.groupBoxBeteglista.Controls.Add(this.dataGridViewBetegLista);
             this.groupBoxBeteglista.Controls.Add(this.groupBox1);
@@ -1105,14 +1105,14 @@ namespace ImplantEASY.Tools
             this.groupBoxBeteglista.Size = new Size(780, 621);
             this.groupBoxBeteglista.TabIndex = 7;
             this.groupBoxBeteglista.TabStop = false;
-            this.button2.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)238);
-            this.button2.Location = new Point(446, 60);
-            this.button2.Name = "button2";
-            this.button2.Size = new Size(140, 40);
-            this.button2.TabIndex = 3;
-            this.button2.Text = "Beteg kiválasztása";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new EventHandler(this.Button2Click);
+            this.buttonBetegKivalasztasa.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)238);
+            this.buttonBetegKivalasztasa.Location = new Point(446, 60);
+            this.buttonBetegKivalasztasa.Name = "buttonBetegKivalasztasa";
+            this.buttonBetegKivalasztasa.Size = new Size(140, 40);
+            this.buttonBetegKivalasztasa.TabIndex = 3;
+            this.buttonBetegKivalasztasa.Text = "Beteg kiválasztása";
+            this.buttonBetegKivalasztasa.UseVisualStyleBackColor = true;
+            this.buttonBetegKivalasztasa.Click += new EventHandler(this.ButtonBetegKivalasztasaClick);
             this.buttonOsszehasonlitas.Font = new Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)238);
             this.buttonOsszehasonlitas.Location = new Point(1049, 559);
             this.buttonOsszehasonlitas.Name = "buttonOsszehasonlitas";
@@ -1121,21 +1121,21 @@ namespace ImplantEASY.Tools
             this.buttonOsszehasonlitas.Text = "Minták össze - hasonlítása";
             this.buttonOsszehasonlitas.UseVisualStyleBackColor = true;
             this.buttonOsszehasonlitas.Click += new EventHandler(this.ButtonOsszehasonlitas);
-            this.button1.Font = new Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)238);
-            this.button1.Location = new Point(797, 559);
-            this.button1.Name = "button1";
-            this.button1.Size = new Size(120, 50);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "Minta megnézése";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new EventHandler(this.Button1Click);
+            this.buttonMintaMegnezese.Font = new Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)238);
+            this.buttonMintaMegnezese.Location = new Point(797, 559);
+            this.buttonMintaMegnezese.Name = "buttonMintaMegnezese";
+            this.buttonMintaMegnezese.Size = new Size(120, 50);
+            this.buttonMintaMegnezese.TabIndex = 1;
+            this.buttonMintaMegnezese.Text = "Minta megnézése";
+            this.buttonMintaMegnezese.UseVisualStyleBackColor = true;
+            this.buttonMintaMegnezese.Click += new EventHandler(this.ButtonMintaMegnezeseClick);
             this.panelBetegAdatok.BackColor = Color.LightYellow;
             this.panelBetegAdatok.Controls.Add(this.buttonMintaTorlese);
             this.panelBetegAdatok.Controls.Add(this.buttonBetegTorlese);
             this.panelBetegAdatok.Controls.Add(this.buttonBetegadatokMódosítása);
             this.panelBetegAdatok.Controls.Add(this.buttonUjMinta);
             this.panelBetegAdatok.Controls.Add(this.buttonOsszehasonlitas);
-            this.panelBetegAdatok.Controls.Add(this.button1);
+            this.panelBetegAdatok.Controls.Add(this.buttonMintaMegnezese);
             this.panelBetegAdatok.Controls.Add(this.tabControlEgyebAdatok);
             this.panelBetegAdatok.Controls.Add(this.groupBoxFogak);
             this.panelBetegAdatok.Controls.Add(this.groupBoxAlapAdatok);

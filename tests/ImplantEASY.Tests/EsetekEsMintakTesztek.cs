@@ -17,7 +17,7 @@ namespace ImplantEASY.Tests
 		{
 			using (MainForm foablak = Foablak(EgyBeteg, "insert into esetek (azon, datum, betegAzon, gyorsLeiras, torolve) values (4, '2026.03.04', 1, 'tömés', 1), (5, '2026.03.05', 1, 'törölt', 0), (6, '2026.03.06', 2, 'másé', 1)"))
 			{
-				Kattint(foablak, "button2");
+				Kattint(foablak, "buttonBetegKivalasztasa");
 
 				Assert.False(Vezerlo<GroupBox>(foablak, "groupBoxBeteglista").Visible);
 				Assert.Equal("Kiss Anna", Vezerlo<Label>(foablak, "labelNev2").Text);
@@ -35,7 +35,7 @@ namespace ImplantEASY.Tests
 		{
 			using (MainForm foablak = Foablak(EgyBeteg))
 			{
-				Kattint(foablak, "button2");
+				Kattint(foablak, "buttonBetegKivalasztasa");
 				Kattint(foablak, "buttonUjeset");
 				DataGridView esetek = Vezerlo<DataGridView>(foablak, "dataGridViewEsetek");
 				Assert.Equal(new object[] { "1", DateTime.Now.ToString("yyyy.MM.dd") }, new[] { esetek.Rows[0].Cells[0].Value, esetek.Rows[0].Cells[1].Value });
@@ -68,7 +68,7 @@ namespace ImplantEASY.Tests
 			using (MainForm foablak = Foablak(EgyBeteg))
 			{
 				Assert.Equal(1, new ujminta(null, 1, null).ujFogAzon());
-				Kattint(foablak, "button2");
+				Kattint(foablak, "buttonBetegKivalasztasa");
 				Kattint(foablak, "buttonUjeset");
 				Assert.Equal("1", Vezerlo<DataGridView>(foablak, "dataGridViewEsetek").Rows[0].Cells[0].Value);
 
@@ -90,7 +90,7 @@ namespace ImplantEASY.Tests
 			using (MainForm foablak = Foablak(EgyBeteg))
 			{
 				File.WriteAllBytes("minta.stl", new byte[] { 1, 2, 3 });
-				Kattint(foablak, "button2");
+				Kattint(foablak, "buttonBetegKivalasztasa");
 				Kattint(foablak, "buttonUjMinta");
 				Vezerlo<TextBox>(foablak, "textBoxFajl").Text = Path.GetFullPath("minta.stl");
 				Kattint(foablak, "buttonMegse");
