@@ -35,7 +35,7 @@ namespace ImplantEASY
 			this.kilépésToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.betegekToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.törzsadatokToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.újBetekToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.újBetegToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.beteglista1 = new ImplantEASY.Tools.beteglista();
 			this.menuStrip1.SuspendLayout();
 			this.SuspendLayout();
@@ -80,7 +80,7 @@ namespace ImplantEASY
 			// betegekToolStripMenuItem
 			// 
 			this.betegekToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-									this.újBetekToolStripMenuItem});
+									this.újBetegToolStripMenuItem});
 			this.betegekToolStripMenuItem.Name = "betegekToolStripMenuItem";
 			this.betegekToolStripMenuItem.Size = new System.Drawing.Size(61, 20);
 			this.betegekToolStripMenuItem.Text = "Betegek";
@@ -91,13 +91,13 @@ namespace ImplantEASY
 			this.törzsadatokToolStripMenuItem.Size = new System.Drawing.Size(137, 22);
 			this.törzsadatokToolStripMenuItem.Text = "Törzsadatok";
 			// 
-			// újBetekToolStripMenuItem
+			// újBetegToolStripMenuItem
 			// 
-			this.újBetekToolStripMenuItem.Name = "újBetekToolStripMenuItem";
-			this.újBetekToolStripMenuItem.Size = new System.Drawing.Size(137, 22);
-			this.újBetekToolStripMenuItem.Text = "Új Beteg";
-			this.újBetekToolStripMenuItem.Click += new System.EventHandler(this.ÚjBetekToolStripMenuItemClick);
-			this.újBetekToolStripMenuItem.BackColor = System.Drawing.Color.LightGoldenrodYellow;
+			this.újBetegToolStripMenuItem.Name = "újBetegToolStripMenuItem";
+			this.újBetegToolStripMenuItem.Size = new System.Drawing.Size(137, 22);
+			this.újBetegToolStripMenuItem.Text = "Új Beteg";
+			this.újBetegToolStripMenuItem.Click += new System.EventHandler(this.ÚjBetegToolStripMenuItemClick);
+			this.újBetegToolStripMenuItem.BackColor = System.Drawing.Color.LightGoldenrodYellow;
 			// 
 			// helpToolStripMenuItem
 			// 
@@ -135,7 +135,7 @@ namespace ImplantEASY
 		private System.Windows.Forms.ToolStripMenuItem kilépésToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem betegekToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem törzsadatokToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem újBetekToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem újBetegToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem betegkeresőToolStripMenuItem;
 		private ImplantEASY.Tools.beteglista beteglista1;
 	}

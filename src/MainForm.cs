@@ -51,7 +51,7 @@ namespace ImplantEASY
 			Close();
 		}
 		
-		void ÚjBetekToolStripMenuItemClick(object sender, EventArgs e)
+		void ÚjBetegToolStripMenuItemClick(object sender, EventArgs e)
 		{
 			//Beteg / Új beteg
 
